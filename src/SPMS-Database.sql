@@ -466,10 +466,10 @@ BEGIN
 	SELECT pm.PROJECT_ID FROM V_PROJECT_MEMBER pm WHERE pm.USER_ID = USER_ID ORDER BY pm.PROJECT_ID;
 END //
 
--- Returns, as its return status, the id of the project that the user owns (0 where it owns none).
+-- Returns, as its return status, the id of the user's project (0 where it has none).
 CREATE PROCEDURE SP_GET_PROJECT_ID_BY_USER_ID_FOR_CHECK_EDIT(uID INT)
 BEGIN
-	SET @RETURN_VALUE = IFNULL((SELECT MAX(p.PROJECT_ID) FROM PROJECT p WHERE p.USER_ID = uID), 0);
+	SET @RETURN_VALUE = IFNULL((SELECT MAX(pm.PROJECT_ID) FROM V_PROJECT_MEMBER pm WHERE pm.USER_ID = uID), 0);
 END //
 
 CREATE PROCEDURE SP_GET_ALL_PROJECT_NOT_PROJECTA(projectId INT)

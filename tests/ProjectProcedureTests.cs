@@ -35,6 +35,7 @@ namespace SPM.Entities.Tests
 					new object[] { mine.mentorName, mine.mentorId, mine.PROJECT_ID, mine.STATUS_NAME, mine.PROJECT_TYPE_NAME, mine.studenID, mine.studenName });
 				Assert.Equal(new[] { a }, db.SP_GET_PROJECT_ID_BY_USER_ID(w.StudentB.USER_ID).Select(p => p.PROJECT_ID));
 				Assert.Equal(b, db.SP_GET_PROJECT_ID_BY_USER_ID_FOR_CHECK_EDIT(w.StudentC.USER_ID));
+				Assert.Equal(a, db.SP_GET_PROJECT_ID_BY_USER_ID_FOR_CHECK_EDIT(w.StudentB.USER_ID));
 				int[] others = db.SP_GET_ALL_PROJECT_NOT_PROJECTA(a).Select(p => p.PROJECT_ID).ToArray();
 				Assert.Contains(b, others);
 				Assert.DoesNotContain(a, others);
@@ -60,7 +61,7 @@ namespace SPM.Entities.Tests
 				Assert.DoesNotContain(other.ProjectA.PROJECT_ID, db.SP_GET_ALL_PROJECTS_OF_MANAGER_DEPARTMENT(w.Email("manager")).Select(p => p.PROJECT_ID));
 				Assert.Empty(db.SP_GET_ALL_PROJECT_BY_FACULTY_EMAIL(w.Email("manager")));
 				Assert.Empty(db.SP_GET_ALL_PROJECT_BY_STUDENT_EMAIL(w.Email("faculty1")));
-				Assert.Equal(0, db.SP_GET_PROJECT_ID_BY_USER_ID_FOR_CHECK_EDIT(w.StudentB.USER_ID));
+				Assert.Equal(0, db.SP_GET_PROJECT_ID_BY_USER_ID_FOR_CHECK_EDIT(w.FacultyOne.USER_ID));
 			}
 		}
 
