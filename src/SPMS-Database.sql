@@ -946,11 +946,7 @@ END //
 
 CREATE PROCEDURE SP_STATISTIC_BY_STATUS(statusID INT, code VARCHAR(10))
 BEGIN
-	SELECT l.PROJECT_ID AS Project_ID, l.PROJECT_NAME, l.FULL_NAME, l.STATUS_NAME, l.USER_ID, l.CODE, l.STATUS_ID,
-		g.PROGRESS_DESCRIPTION AS Progress, r.TIME AS LatestReport
-	FROM V_PROJECT_LIST l LEFT JOIN REPORT r ON r.REPORT_ID = LATEST_REPORT_ID(l.PROJECT_ID, NULL)
-	LEFT JOIN PROGRESS g ON g.PROGRESS_ID = r.PROGRESS_ID
-	WHERE l.STATUS_ID = statusID AND l.CODE = code ORDER BY l.PROJECT_ID;
+	CALL SP_PROJECT_REPORT(statusID, code);
 END //
 
 -- The projects of a status and code that users of the role reported on, with the latest such report.
