@@ -104,8 +104,11 @@ namespace SPM.Stubs
 		private const int MaxNameLength = 64;
 		private static readonly Regex Exec = new Regex(@"^\s*EXEC\s+@RETURN_VALUE\s*=\s*\[dbo\]\.\[(\w+)\](.*)$", RegexOptions.Singleline);
 		private static readonly Regex ExecArgument = new Regex(@"@(\w+)\s*=\s*(@\w+)(\s+OUTPUT)?");
-		private static readonly Regex Top = new Regex(@"^(\s*SELECT\s+)TOP\s*\(([^)]+)\)\s*");
+		private static readonly Regex Top = new Regex(@"(SELECT\s+)TOP\s*\(([^)]+)\)\s*");
 		private const string ScopeIdentity = "SELECT CONVERT(Int,SCOPE_IDENTITY()) AS [value]";
+		// A statement runs strict: a value too long for its column is refused, as SQL Server refuses it, not cut.
+		// A procedure's argument is still cut to the parameter's length, as SQL Server cuts it.
+		private const string Strict = "SET STATEMENT sql_mode='MSSQL,STRICT_TRANS_TABLES' FOR ";
 
 		private readonly MySqlCommand inner = new MySqlCommand();
 		private SqlServerStandInConnection connection;
@@ -179,12 +182,25 @@ namespace SPM.Stubs
 		private MySqlCommand Translated()
 		{
 			string text = this.CommandText.Replace(ScopeIdentity, ";SELECT LAST_INSERT_ID() AS [value]");
-			Match top = Top.Match(text);
-			if (top.Success)
+			// Each TOP (n), at the start or in a subquery, becomes LIMIT n at the end of its own query.
+			for (Match top = Top.Match(text); top.Success; top = Top.Match(text))
 			{
-				text = top.Groups[1].Value + text.Substring(top.Length) + " LIMIT " + top.Groups[2].Value;
+				int start = top.Index + top.Length, end = start;
+				for (int depth = 0; end < text.Length && (depth > 0 || text[end] != ')'); end++)
+				{
+					depth += text[end] == '(' ? 1 : text[end] == ')' ? -1 : 0;
+				}
+				text = text.Substring(0, top.Index) + top.Groups[1].Value + text.Substring(start, end - start) + " LIMIT " + top.Groups[2].Value + text.Substring(end);
 			}
-			this.inner.CommandText = text;
+			// A decimal is sent rounded to its parameter's scale, as the column stores it (e.g. Decimal(18,2)).
+			foreach (MySqlParameter parameter in this.inner.Parameters)
+			{
+				if (parameter.Value is decimal && parameter.Scale > 0)
+				{
+					parameter.Value = Math.Round((decimal)parameter.Value, parameter.Scale, MidpointRounding.AwayFromZero);
+				}
+			}
+			this.inner.CommandText = Strict + text;
 			this.inner.CommandType = this.CommandType;
 			this.inner.Connection = this.connection.Inner;
 			this.inner.Transaction = this.transaction == null ? null : this.transaction.Inner;

@@ -25,6 +25,8 @@ namespace SPM.Entities.Tests
 			using (SPMDataClassDataContext db = Database.Open())
 			{
 				Assert.Equal(new[] { "Admin", "Manager", "Faculty", "Student" }, db.ROLEs.OrderBy(r => r.ROLE_ID).Take(4).ToArray().Select(r => r.ROLE_NAME));
+				Assert.Equal(2, db.ROLEs.OrderBy(r => r.ROLE_ID).Take(2).Count());
+				Assert.Equal(new[] { "Manager", "Faculty" }, db.ROLEs.OrderBy(r => r.ROLE_ID).Take(3).Where(r => r.ROLE_ID > 1).Select(r => r.ROLE_NAME).ToArray());
 			}
 		}
 
@@ -106,6 +108,28 @@ namespace SPM.Entities.Tests
 		}
 
 		[Fact]
+		public void RowInsertedWithFractionsIsUpdatedAndDeletedInTheSameContext()
+		{
+			World w = World.Create();
+			using (SPMDataClassDataContext db = Database.Open())
+			{
+				COMMENT comment = new COMMENT { PROJECT_ID = w.ProjectA.PROJECT_ID, USER_ID = w.FacultyTwo.USER_ID, COMMENT_CONTENT = "First", COMMENT_TIME = DateTime.Now };
+				CHECK_DUPLICATION check = new CHECK_DUPLICATION { PROJECT1_ID = w.ProjectB.PROJECT_ID, PROJECT2_ID = w.ProjectA.PROJECT_ID, PERCENT = 33.333m };
+				db.COMMENTs.InsertOnSubmit(comment);
+				db.CHECK_DUPLICATIONs.InsertOnSubmit(check);
+				db.SubmitChanges();
+				comment.COMMENT_CONTENT = "Second";
+				check.PERCENT = 40m;
+				db.SubmitChanges();
+				Assert.Equal("Second", db.SP_GET_COMMENT_CONTENT_BY_PROJECT_ID_AND_FACULTY_EMAIL_TEST(w.ProjectA.PROJECT_ID, w.Email("faculty2")).Single().COMMENT_CONTENT);
+				Assert.Equal(40m, db.SP_GET_DUPLICATION_RESULT_BY_PROJECT_ID(w.ProjectB.PROJECT_ID).Single().PERCENT);
+				db.COMMENTs.DeleteOnSubmit(comment);
+				db.SubmitChanges();
+				Assert.Empty(db.SP_GET_COMMENT_CONTENT_BY_PROJECT_ID_AND_FACULTY_EMAIL_TEST(w.ProjectA.PROJECT_ID, w.Email("faculty2")));
+			}
+		}
+
+		[Fact]
 		public void RowWithADanglingForeignKeyIsRefusedAndLeavesNothingBehind()
 		{
 			string name = "Orphan " + Guid.NewGuid().ToString("N");
@@ -119,6 +143,12 @@ namespace SPM.Entities.Tests
 			{
 				Assert.Equal(0, db.PROJECTs.Count(p => p.PROJECT_NAME == name));
 				Assert.Equal(0, db.DEPARTMENTs.Count(d => d.DEPARTMENT_NAME == name));
+				db.DEPARTMENTs.InsertOnSubmit(new DEPARTMENT { DEPARTMENT_NAME = name + new string('x', 50) });
+				Assert.ThrowsAny<Exception>(() => db.SubmitChanges());
+			}
+			using (SPMDataClassDataContext db = Database.Open())
+			{
+				Assert.Equal(0, db.DEPARTMENTs.Count(d => d.DEPARTMENT_NAME.StartsWith(name)));
 			}
 		}
 	}

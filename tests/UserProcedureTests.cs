@@ -47,6 +47,7 @@ namespace SPM.Entities.Tests
 				Assert.Equal(new[] { w.FacultyOne.USER_ID, w.FacultyTwo.USER_ID }, db.SP_SEARCH_USER(w.Tag, "", "Faculty", "").Select(u => u.User_ID));
 				Assert.Empty(db.SP_SEARCH_USER("studentA " + w.Tag, "", "Manager", ""));
 				Assert.Empty(db.SP_SEARCH_USER("", w.Email("studentA"), "", "another program"));
+				Assert.Empty(db.SP_SEARCH_USER(w.Tag + new string('x', 60), "", "", ""));
 			}
 		}
 
