@@ -19,7 +19,7 @@ namespace SPM.Stubs
 			this.Inner = new MySqlConnection(new MySqlConnectionStringBuilder(connectionString) { AllowUserVariables = true }.ConnectionString);
 		}
 
-		public override string ConnectionString { get { return this.Inner.ConnectionString; } set { this.Inner.ConnectionString = value; } }
+		public override string ConnectionString { get { return this.Inner.ConnectionString; } set { this.Inner.ConnectionString = new MySqlConnectionStringBuilder(value) { AllowUserVariables = true }.ConnectionString; } }
 		public override string Database { get { return this.Inner.Database; } }
 		public override string DataSource { get { return this.Inner.DataSource; } }
 		public override string ServerVersion { get { return this.Inner.ServerVersion; } }

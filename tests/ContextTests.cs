@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data.Linq;
 using System.Linq;
+using SPM.Stubs;
 using Xunit;
 
 namespace SPM.Entities.Tests
@@ -22,10 +23,13 @@ namespace SPM.Entities.Tests
 		[Fact]
 		public void OpensOverTheStandIn()
 		{
-			using (SPMDataClassDataContext db = Database.Open())
+			SqlServerStandInConnection connection = new SqlServerStandInConnection("Server=localhost");
+			connection.ConnectionString = Database.ConnectionString;
+			using (SPMDataClassDataContext db = new SPMDataClassDataContext(connection))
 			{
 				Assert.Equal(new[] { "Admin", "Manager", "Faculty", "Student" }, db.ROLEs.OrderBy(r => r.ROLE_ID).Take(4).ToArray().Select(r => r.ROLE_NAME));
 				Assert.Equal(2, db.ROLEs.OrderBy(r => r.ROLE_ID).Take(2).Count());
+				Assert.Equal(0, db.SP_GET_PROJECT_ID_BY_USER_ID_FOR_CHECK_EDIT(0));
 				Assert.Equal(new[] { "Manager", "Faculty" }, db.ROLEs.OrderBy(r => r.ROLE_ID).Take(3).Where(r => r.ROLE_ID > 1).Select(r => r.ROLE_NAME).ToArray());
 			}
 		}
